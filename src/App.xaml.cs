@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace MaskedInputTest
+{
+    public partial class App : Application
+    {
+    }
+}
